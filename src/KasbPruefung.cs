@@ -1,0 +1,24 @@
+using ElvoNex.Resourcen;
+
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// No checks are made here; the result is always an empty FehlerObjekt, whatever the property
+    /// name.
+    /// </summary>
+    public class KasbPruefung : PruefungBasis<Kasb>
+    {
+        public override FehlerObjekt FuehrePruefungenDurch(Kasb element, string propertyName)
+        {
+
+            var ergebnis = new FehlerObjekt();
+            if (propertyName == "FeldName")
+            {
+            }
+            else if (!string.IsNullOrEmpty(propertyName))
+            {
+            }
+            return ergebnis;
+        }
+    }
+}
