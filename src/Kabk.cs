@@ -1,4 +1,3 @@
-using ElvoNex.GlobaleDefinitionen.Backend;
 using GlobaleDefinitionen.Interfaces;
 using System;
 using System.ComponentModel;

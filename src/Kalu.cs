@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using ElvoNex.AusnahmeAllgemein;
 using ElvoNex.Resourcen;
 using GlobaleDefinitionen.Interfaces;
 

@@ -1,12 +1,9 @@
 using System;
 using ElvoNex.Resourcen;
-using GlobaleDefinitionen.Resourcen;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using GlobaleDefinitionen.Interfaces;
-using ElvoNex.Basis;
-using GlobaleDefinitionen.Kasse.Backend;
 
 /**
  * The Skeleton for this class was AUTOMATICALLY GENERATED with the ::DevCmd::-Tool.

@@ -1,7 +1,5 @@
 using System;
 using System.Security.Cryptography;
-using ElvoNex.Globalisierung;
-using GlobaleDefinitionen.Ausnahme;
 using GlobaleDefinitionen.Interfaces;
 
 namespace GlobaleDefinitionen

@@ -1,8 +1,6 @@
 using System;
 using GlobaleDefinitionen.Abbildungen;
-using GlobaleDefinitionen.Abbildungen.Attribute;
 using GlobaleDefinitionen.Extensions;
-using GlobaleDefinitionen.Enums;
 
 namespace GlobaleDefinitionen
 {
