@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// A further filter criterion of a service call.
+    /// </summary>
+    public class Filterkriterium
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace GlobaleDefinitionen
+{
+    /// <summary>
+    /// The parameters that a caller passes with each service call.
+    /// </summary>
+    public class ServerParameter
+    {
+    }
+}
