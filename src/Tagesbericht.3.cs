@@ -90,11 +90,9 @@ namespace GlobaleDefinitionen
 			// per-report starting cash while the per-report field of this report keeps its own
 			// value. Renaming either field must keep this pairing.
 			kasb_s_plus_startgeld_gesamt = kasb_s_plus_startgeld_gesamt + (tagesbericht.kasb_s_plus_startgeld ?? 0);
-			// Unlike every other line, the incoming value has no ?? 0 here. If
-			// kasb_s_neues_startgeld is nullable, a single report without it turns the accumulated
-			// kasb_s_neues_startgeld_gesamt into null, and every later merge keeps it null.
-			// Example: total 300 + incoming null gives null, then null + 200 still gives null.
-			kasb_s_neues_startgeld_gesamt = kasb_s_neues_startgeld_gesamt + tagesbericht.kasb_s_neues_startgeld;
+			// Likewise the incoming kasb_s_neues_startgeld goes into kasb_s_neues_startgeld_gesamt;
+			// an incoming null counts as 0, so total 300 + incoming null stays 300.
+			kasb_s_neues_startgeld_gesamt = kasb_s_neues_startgeld_gesamt + (tagesbericht.kasb_s_neues_startgeld ?? 0);
 
             kasb_m_plus_einlage = kasb_m_plus_einlage + (tagesbericht.kasb_m_plus_einlage ?? 0);
             kasb_s_plus_einlage = kasb_s_plus_einlage + (tagesbericht.kasb_s_plus_einlage ?? 0);
