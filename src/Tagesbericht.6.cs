@@ -219,13 +219,13 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ kalv_ruecknahme_betrag_wg7.GetHashCode();
                 hashCode = (hashCode * 397) ^ kalv_ruecknahme_betrag_wg8.GetHashCode();
                 hashCode = (hashCode * 397) ^ kalv_ruecknahme_betrag_wg9.GetHashCode();
-                // Collection members contribute the list object's own GetHashCode, or 0 when null.
-                hashCode = (hashCode * 397) ^ (Positionen != null ? Positionen.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Bargeldbestand != null ? Bargeldbestand.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (BargeldbestandUngruppiert != null ? BargeldbestandUngruppiert.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (WaehrungsstartgelderUngruppiert != null ? WaehrungsstartgelderUngruppiert.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Umsatzsteuer != null ? Umsatzsteuer.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (WaehrungsStartgelder != null ? WaehrungsStartgelder.GetHashCode() : 0);
+                // Collection members contribute the hash of their elements, or 0 when null.
+                hashCode = (hashCode * 397) ^ Positionen.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ Bargeldbestand.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ BargeldbestandUngruppiert.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ WaehrungsstartgelderUngruppiert.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ Umsatzsteuer.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ WaehrungsStartgelder.ErmittleHashCode();
                 // The flag that marks a summary report is part of the hash. A summary and a
                 // single-till report with equal totals therefore hash apart.
                 hashCode = (hashCode * 397) ^ IstSummenBericht.GetHashCode();
@@ -365,11 +365,11 @@ namespace GlobaleDefinitionen
                 hashCode = (hashCode * 397) ^ TgbGutscheinnummern.GetHashCode();
                 hashCode = (hashCode * 397) ^ (int)TgbAusgewaehlteGruppierung;
                 hashCode = (hashCode * 397) ^ TgbDruckeInklSummenbericht.GetHashCode();
-                // The lists contribute their own GetHashCode, or 0 when null. KalwGesamt never
+                // The lists contribute the hash of their elements, or 0 when null. KalwGesamt never
                 // contributes, matching Equals.
-                hashCode = (hashCode * 397) ^ (AusgewaehlteTagesberichte != null ? AusgewaehlteTagesberichte.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Startgelder != null ? Startgelder.GetHashCode() : 0);
-                hashCode = (hashCode * 397) ^ (Abschluesse != null ? Abschluesse.GetHashCode() : 0);
+                hashCode = (hashCode * 397) ^ AusgewaehlteTagesberichte.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ Startgelder.ErmittleHashCode();
+                hashCode = (hashCode * 397) ^ Abschluesse.ErmittleHashCode();
                 return hashCode;
             }
         }

@@ -58,9 +58,8 @@ namespace GlobaleDefinitionen
             unchecked
             {
                 var hashCode = (JsonTagesberichte != null ? JsonTagesberichte.GetHashCode() : 0);
-                // The list's own GetHashCode is used here while Equals compares contents with
-                // IstGleich. Keep both in mind when changing either one.
-                hashCode = (hashCode * 397) ^ (ListeFerg != null ? ListeFerg.GetHashCode() : 0);
+                // The hash of the elements goes with Equals, which compares them with IstGleich.
+                hashCode = (hashCode * 397) ^ ListeFerg.ErmittleHashCode();
                 hashCode = (hashCode * 397) ^ Mandant.GetHashCode();
                 return hashCode;
             }

@@ -17,5 +17,24 @@ namespace GlobaleDefinitionen.Extensions
             }
             return liste.SequenceEqual(andere);
         }
+
+        /// <summary>
+        /// Hash over the elements in their order, to go with IstGleich; 0 for null.
+        /// </summary>
+        public static int ErmittleHashCode<T>(this IEnumerable<T> liste)
+        {
+            unchecked
+            {
+                var hashCode = 0;
+                if (liste != null)
+                {
+                    foreach (var element in liste)
+                    {
+                        hashCode = (hashCode * 397) ^ EqualityComparer<T>.Default.GetHashCode(element);
+                    }
+                }
+                return hashCode;
+            }
+        }
     }
 }

@@ -66,6 +66,7 @@ namespace GlobaleDefinitionen.Tests
 
             zwei.Positionen = new List<Kalv> { new Kalv { kalv_lfdnr = 1 }, new Kalv { kalv_lfdnr = 2 } };
             Assert.True(eins == zwei);
+            Assert.Equal(eins.GetHashCode(), zwei.GetHashCode());
             zwei.kasb_s_barumsatz = 11m;
             Assert.NotEqual(eins, zwei);
         }
@@ -86,6 +87,7 @@ namespace GlobaleDefinitionen.Tests
             zwei.KalwGesamt = null;
 
             Assert.True(eins == zwei);
+            Assert.Equal(eins.GetHashCode(), zwei.GetHashCode());
             Assert.Contains("Umsatzsteuer True", eins.ToString());
 
             zwei.Abschluesse[0].Kasse = 2;
@@ -100,7 +102,7 @@ namespace GlobaleDefinitionen.Tests
             var gleicherFilter = new TagesberichtUebersichtFilterParameter { KeyFili = 4, Von = von, Bis = von, KeyFerg = 1 };
             var ferg = new List<Ferg> { new Ferg() };
             var uebersicht = new TagesberichtUebersicht { JsonTagesberichte = "[]", ListeFerg = ferg, Mandant = 1 };
-            var gleicheUebersicht = new TagesberichtUebersicht { JsonTagesberichte = "[]", ListeFerg = ferg, Mandant = 1 };
+            var gleicheUebersicht = new TagesberichtUebersicht { JsonTagesberichte = "[]", ListeFerg = new List<Ferg>(ferg), Mandant = 1 };
 
             Assert.True(filter == gleicherFilter);
             Assert.Equal(filter.GetHashCode(), gleicherFilter.GetHashCode());
