@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using GlobaleDefinitionen.Extensions;
 
 namespace GlobaleDefinitionen
 {
@@ -31,15 +32,7 @@ namespace GlobaleDefinitionen
 
         public override int GetHashCode()
         {
-            unchecked
-            {
-                var hashCode = 0;
-                foreach (var fehler in this)
-                {
-                    hashCode = (hashCode * 397) ^ fehler.GetHashCode();
-                }
-                return hashCode;
-            }
+            return this.ErmittleHashCode();
         }
     }
 }
