@@ -156,7 +156,7 @@ namespace GlobaleDefinitionen
             }
             // The runtime types must match exactly. An instance of a derived type is never equal
             // to a plain Kabp, which keeps the check symmetric.
-            if (obj.GetType() != base.GetType())
+            if (obj.GetType() != GetType())
             {
                 return false;
             }
@@ -172,81 +172,81 @@ namespace GlobaleDefinitionen
         /// </summary>
         public override int GetHashCode()
         {
-            // Each step multiplies by 0x18d (397) and XORs in the next field. In the default
+            // Each step multiplies by 397 and XORs in the next field. In the default
             // unchecked context the product wraps on overflow instead of throwing. Example: 1 *
             // 397 ^ 2 = 399.
-            int num = this._kabp_bonpos;
-            num = (num * 0x18d) ^ this._kabp_bonnr;
-            num = (num * 0x18d) ^ this._kabp_key_kast;
+            int hashCode = this._kabp_bonpos;
+            hashCode = (hashCode * 397) ^ this._kabp_bonnr;
+            hashCode = (hashCode * 397) ^ this._kabp_key_kast;
             // Byte hash codes are their numeric value, so they mix in the same way as the int
             // fields.
-            num = (num * 0x18d) ^ this._kabp_kasse.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_mandant.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_key_fili;
-            num = (num * 0x18d) ^ this._kabp_key_pers;
+            hashCode = (hashCode * 397) ^ this._kabp_kasse.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_mandant.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_key_fili;
+            hashCode = (hashCode * 397) ^ this._kabp_key_pers;
             // A null string contributes 0. This matches Equals, where two null strings are equal.
-            num = (num * 0x18d) ^ ((this._kabp_bezeichnung != null) ? this._kabp_bezeichnung.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ ((this._kabp_bezeichnung != null) ? this._kabp_bezeichnung.GetHashCode() : 0);
             // A nullable with no value hashes to 0, the same as a stored 0. Equals still tells
             // them apart, which only costs a collision.
-            num = (num * 0x18d) ^ this._kabp_posart.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_warengrp != null) ? this._kabp_warengrp.GetHashCode() : 0);
-            num = (num * 0x18d) ^ ((this._kabp_anr != null) ? this._kabp_anr.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_key_agru.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_key_aaus.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_pos_ref.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_groesse != null) ? this._kabp_groesse.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_menge.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vk_soll.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_posart.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_warengrp != null) ? this._kabp_warengrp.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ ((this._kabp_anr != null) ? this._kabp_anr.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_key_agru.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_key_aaus.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_pos_ref.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_groesse != null) ? this._kabp_groesse.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_menge.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vk_soll.GetHashCode();
             // Decimal hashes agree for equal values with different scale, such as 2.5m and 2.50m,
             // as Equals requires.
-            num = (num * 0x18d) ^ this._kabp_vk_akt.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_rabatt != null) ? this._kabp_rabatt.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_mwst.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_gesamt.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_redgru != null) ? this._kabp_redgru.GetHashCode() : 0);
-            num = (num * 0x18d) ^ ((this._kabp_reklgru != null) ? this._kabp_reklgru.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_set.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_eingabe != null) ? this._kabp_eingabe.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_status.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_fehler.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_impstatus.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_rabatt_betrag.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_mwst_betrag.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_datumbis.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_memo1 != null) ? this._kabp_memo1.GetHashCode() : 0);
-            num = (num * 0x18d) ^ ((this._kabp_memo2 != null) ? this._kabp_memo2.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_vkakt_hauswaer.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vksoll_hauswaer.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_editor.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_editdat.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_awal_key_fili.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_awal_kasse.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_awal_key_kast.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_awal_bonnr.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_awal_bonpos.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_fexp_count.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_fexp_count_storno.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_agru_prae != null) ? this._kabp_agru_prae.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_agru_prwert.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vk_ist.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vkist_hauswaer.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_rundung.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_rundung_mwst.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vkist_gesamt.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_mwst_gesamt.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_vk_vksoll.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_direktbuchung.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_zugabe.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_tbst_was.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_tbst_wo.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_hat_ersatz.GetHashCode();
-            num = (num * 0x18d) ^ ((this._kabp_retourennummer != null) ? this._kabp_retourennummer.GetHashCode() : 0);
-            num = (num * 0x18d) ^ this._kabp_lagerretoure.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_gwv.GetHashCode();
-            num = (num * 0x18d) ^ this._kabp_mwst_typ.GetHashCode();
-            // The last field is folded into the return value instead of into num. The order of
+            hashCode = (hashCode * 397) ^ this._kabp_vk_akt.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_rabatt != null) ? this._kabp_rabatt.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_mwst.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_gesamt.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_redgru != null) ? this._kabp_redgru.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ ((this._kabp_reklgru != null) ? this._kabp_reklgru.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_set.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_eingabe != null) ? this._kabp_eingabe.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_status.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_fehler.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_impstatus.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_rabatt_betrag.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_mwst_betrag.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_datumbis.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_memo1 != null) ? this._kabp_memo1.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ ((this._kabp_memo2 != null) ? this._kabp_memo2.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_vkakt_hauswaer.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vksoll_hauswaer.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_editor.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_editdat.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_awal_key_fili.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_awal_kasse.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_awal_key_kast.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_awal_bonnr.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_awal_bonpos.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_fexp_count.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_fexp_count_storno.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_agru_prae != null) ? this._kabp_agru_prae.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_agru_prwert.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vk_ist.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vkist_hauswaer.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_rundung.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_rundung_mwst.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vkist_gesamt.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_mwst_gesamt.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_vk_vksoll.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_direktbuchung.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_zugabe.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_tbst_was.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_tbst_wo.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_hat_ersatz.GetHashCode();
+            hashCode = (hashCode * 397) ^ ((this._kabp_retourennummer != null) ? this._kabp_retourennummer.GetHashCode() : 0);
+            hashCode = (hashCode * 397) ^ this._kabp_lagerretoure.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_gwv.GetHashCode();
+            hashCode = (hashCode * 397) ^ this._kabp_mwst_typ.GetHashCode();
+            // The last field is folded into the return value instead of into hashCode. The order of
             // fields matters: swapping two of them changes every hash.
-            return ((num * 0x18d) ^ this._kabp_basispreis.GetHashCode());
+            return (hashCode * 397) ^ this._kabp_basispreis.GetHashCode();
         }
 
         /// <summary>
@@ -409,9 +409,9 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// 0x10 is a length limit of 16 characters.
+        /// Length limit of 16 characters.
         /// </summary>
-        [StringLaenge(0x10)]
+        [StringLaenge(16)]
         public string kabp_anr
         {
             get
@@ -692,9 +692,9 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// 0xfe is a length limit of 254 characters.
+        /// Length limit of 254 characters.
         /// </summary>
-        [StringLaenge(0xfe)]
+        [StringLaenge(254)]
         public string kabp_memo1
         {
             get
@@ -708,9 +708,9 @@ namespace GlobaleDefinitionen
         }
 
         /// <summary>
-        /// 0xfe is a length limit of 254 characters, the same as kabp_memo1.
+        /// Length limit of 254 characters, the same as kabp_memo1.
         /// </summary>
-        [StringLaenge(0xfe)]
+        [StringLaenge(254)]
         public string kabp_memo2
         {
             get
