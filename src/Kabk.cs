@@ -293,13 +293,13 @@ namespace GlobaleDefinitionen
 		/// An empty column name asks for the messages of the whole record. Binding frameworks read
 		/// this property for the object-level error.
 		/// </summary>
-		public string Error { get { return ErmittleFehlermeldung(string.Empty, _Pruefung, (IAbbildung)this); } }
+		public string Error { get { return ErmittleFehlermeldung(string.Empty, _Pruefung, this); } }
 
 		/// <summary>
 		/// The column names here are the property names as written, for example "kabk_bonsumme",
 		/// the same strings passed to CheckPropertyChanged.
 		/// </summary>
-		public string this[string columnName] { get { return ErmittleFehlermeldung(columnName, _Pruefung, (IAbbildung)this); } }
+		public string this[string columnName] { get { return ErmittleFehlermeldung(columnName, _Pruefung, this); } }
 
 		private int? _kabk_key_kdap;
 		public int? kabk_key_kdap
