@@ -115,7 +115,7 @@ namespace GlobaleDefinitionen
             // alone and named by its number in the message.
             if ((element.gutr_schwellwert1 == 0 && element.gutr_reduzierung1 > 0) || (element.gutr_schwellwert1 > 0 && element.gutr_reduzierung1 == 0))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("1")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("1")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "1"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "1") });
             }
 
             // && binds more tightly than ||, so this reads as two groups: a reduction without a
@@ -123,14 +123,14 @@ namespace GlobaleDefinitionen
             if ((element.gutr_schwellwert2 == 0 || element.gutr_schwellwert2 == null) && element.gutr_reduzierung2 > 0 && element.gutr_reduzierung2 != null ||
                 element.gutr_schwellwert2 > 0 && element.gutr_schwellwert2 != null && (element.gutr_reduzierung2 == 0 || element.gutr_reduzierung2 == null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("2")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("2")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "2"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "2") });
             }
 
 
             if ((element.gutr_schwellwert3 == 0 || element.gutr_schwellwert3 == null) && element.gutr_reduzierung3 > 0 && element.gutr_reduzierung3 != null ||
                 element.gutr_schwellwert3 > 0 && element.gutr_schwellwert3 != null && (element.gutr_reduzierung3 == 0 || element.gutr_reduzierung3 == null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("3")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("3")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "3"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "3") });
             }
 
 
@@ -138,7 +138,7 @@ namespace GlobaleDefinitionen
                 element.gutr_schwellwert4 > 0 && element.gutr_schwellwert4 != null &&
                    (element.gutr_reduzierung4 == 0 || element.gutr_reduzierung4 == null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("4")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], ("4")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "4"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertNichtAngegeben"], "4") });
             }
         }
 
@@ -149,26 +149,26 @@ namespace GlobaleDefinitionen
         {
             if (element.gutr_schwellwert1 < 0 || element.gutr_reduzierung1 < 0)
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("1")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("1")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "1"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "1") });
 
             }
             // A comparison with a null nullable already gives false, so null values never produce
             // an error here.
             if ((element.gutr_schwellwert2 < 0 && element.gutr_schwellwert2 != null) || (element.gutr_reduzierung2 < 0 && element.gutr_reduzierung2 != null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("2")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("2")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "2"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "2") });
 
             }
 
             if ((element.gutr_schwellwert3 < 0 && element.gutr_schwellwert3 != null) || (element.gutr_reduzierung3 < 0 && element.gutr_reduzierung3 != null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("3")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("3")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "3"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "3") });
 
             }
 
             if ((element.gutr_schwellwert4 < 0 && element.gutr_schwellwert4 != null) || (element.gutr_reduzierung4 < 0 && element.gutr_reduzierung4 != null))
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("4")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], ("4")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "4"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["SchwellenReduzierungWertFalsch"], "4") });
 
             }
 
@@ -182,25 +182,25 @@ namespace GlobaleDefinitionen
         {
             if (element.gutr_rabatt_in_prozent && element.gutr_reduzierung1 > 100)
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("1")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("1")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "1"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "1") });
 
             }
 
             if (element.gutr_rabatt_in_prozent && element.gutr_reduzierung2 > 100 && element.gutr_reduzierung2 != null)
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("2")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("2")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "2"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "2") });
 
             }
 
             if (element.gutr_rabatt_in_prozent && element.gutr_reduzierung3 > 100 && element.gutr_reduzierung3 != null)
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("3")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("3")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "3"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "3") });
 
             }
 
             if (element.gutr_rabatt_in_prozent && element.gutr_reduzierung4 > 100 && element.gutr_reduzierung4 != null)
             {
-                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("4")), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], ("4")) });
+                ergebnis.Add(new Fehler() { Anzeigetext = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "4"), Fehlermeldung = string.Format(StaticsResourcen.Resourcen["ReduzierungWertProzentZuHoch"], "4") });
 
             }
         }

@@ -524,7 +524,7 @@ namespace GlobaleDefinitionen
 	    {
 	        get
 	        {
-	            return (String.Format("{0}.{1}.{2}.{3}", guts_key_fili, guts_kasse, guts_key_kast, guts_bonnr));
+	            return String.Format("{0}.{1}.{2}.{3}", guts_key_fili, guts_kasse, guts_key_kast, guts_bonnr);
 	        }
         }
 
