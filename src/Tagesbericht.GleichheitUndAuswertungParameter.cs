@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using GlobaleDefinitionen.Extensions;
-using System.ComponentModel.DataAnnotations;
 
 namespace GlobaleDefinitionen
 {
